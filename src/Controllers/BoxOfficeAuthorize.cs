@@ -1,0 +1,37 @@
+using System;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Mvc;
+
+namespace Telmevan.Contacts.Controllers
+{
+    public class BoxOfficeAuthorize : AuthorizeAttribute, IPrincipal
+    {
+        private HttpContextBase _context;
+        public string Permisisons { get; set; }
+        protected override bool AuthorizeCore(HttpContextBase httpContext)
+        {
+
+            _context = httpContext;
+            if (_context.Request.IsAuthenticated)
+            {
+                var role = !string.IsNullOrEmpty(Identity.Name) ? Identity.Name.Substring(Identity.Name.LastIndexOf(";", StringComparison.Ordinal) + 1) : "";
+                if(IsInRole(role)) return true;
+
+            }
+            return false;
+        }
+        public IIdentity Identity
+        {
+            get
+            {
+                 return  _context.User.Identity;                
+            }
+        }
+        public bool IsInRole(string role)
+        {
+            if(!string.IsNullOrEmpty(role) && this.Permisisons.Contains(role)) return true;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telmevan.Contacts.Controllers {
+    public class MailContent {
+        public string Subject { get; set; }
+
+        public string Content { get; set; }
+    }
+}

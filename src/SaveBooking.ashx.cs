@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Xml;
+using Newtonsoft.Json;
+using Telmevan.Contacts.Models;
+using System.IO;
+
+namespace Telmevan.Contacts
+{
+    public class SaveBookingInfo : System.Web.IHttpHandler
+    {
+
+        public void ProcessRequest(System.Web.HttpContext context)
+        {
+            context.Response.CacheControl = "no-cache";
+            context.Response.ContentType = "text/plain";
+
+            try
+            {
+                System.IO.StreamReader strRdr = new System.IO.StreamReader(context.Request.InputStream);
+                string strInput = strRdr.ReadToEnd();
+                System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+                xmlDoc.XmlResolver = null;
+                if (!string.IsNullOrEmpty(strInput))
+                {
+                    xmlDoc.LoadXml(strInput);
+                    var rootNode = xmlDoc.ChildNodes[0];
+                    var bkList = new List<BookingInformation>();
+                    var userId = rootNode.Attributes["MemberID"].Value;
+                    var accountId = rootNode.Attributes["AccountID"].Value;
+
+
+                    foreach (XmlNode childNode in rootNode.ChildNodes)
+                    {
+                        var bk = new BookingInformation();
+                        if (childNode.Name == "Ticket")
+                        {
+                            var childNodes = childNode.ChildNodes;
+
+                            foreach (XmlNode Customernode in childNodes)
+                            {
+                                bk.GetType().GetProperty(Customernode.Name).SetValue(bk, Customernode.InnerText, null);
+
+                            }
+                        }
+                        bkList.Add(bk);
+
+                    }
+                    var contactRepository = new ContactRepository();
+
+                    var jsonRst = JsonConvert.SerializeObject(contactRepository.SaveBookingInfo(accountId, userId, bkList));
+
+                    context.Response.Write(JsonConvert.SerializeObject(new ResultModel
+                    {
+                        Error = "",
+                        Message=jsonRst
+                    }));
+                    context.Response.Flush();
+
+                }
+            }
+            
+            catch (LoyaltyException ex)
+            {
+                context.Response.Write(JsonConvert.SerializeObject(new ResultModel
+                {
+                    Error =ex.Message
+                }));
+                context.Response.Flush();
+            }
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}
