@@ -50,7 +50,7 @@ namespace Telmevan.Contacts.Models
         /// The lists from Employees down to Discounts populate the filter choices. Each is null
         /// until filled.
         /// </summary>
-        public List<Employee> Employees { get; set; }
+        public List<g2_employees> Employees { get; set; }
         public List<PaymentType> PaymentTypes { get; set; }
         public List<PolicyTicket> TicketTypes { get; set; }
         public List<Location> Locations { get; set; }
