@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="FindContact.ashx.cs" Class="Telmevan.Contacts.FindContact" %>

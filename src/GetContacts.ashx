@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetContacts.ashx.cs" Class="Telmevan.Contacts.GetContacts" %>

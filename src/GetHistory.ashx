@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetHistory.ashx.cs" Class="Telmevan.Contacts.GetHistory" %>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetReports.ashx.cs" Class="Telmevan.Contacts.GetReports" %>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetTicketInfo.ashx.cs" Class="Telmevan.Contacts.GetTicketInfo" %>

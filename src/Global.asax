@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Telmevan.Contacts.MvcApplication" Language="C#" %>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="SaveBooking.ashx.cs" Class="Telmevan.Contacts.SaveBookingInfo" %>
