@@ -277,14 +277,14 @@ namespace SqlServerStandIn
             SqliteFunction.RegisterFunction(typeof(TSqlCharIndexFunction));
         }
 
-        // A schema script: an IDENTITY column is filled with the row's rowid after the insert,
+        // A schema script: an IDENTITY column is filled with the row's rowid (_rowid_: a column may be named RowID) after the insert,
         // so that scope_identity() (last_insert_rowid()) finds the new row.
         public static string Schema(string sql)
         {
             var triggers = new StringBuilder();
             foreach (Match t in Regex.Matches(sql, @"(?is)CREATE TABLE \[dbo\]\.\[(\w+)\].*?\n\);"))
                 foreach (Match c in Regex.Matches(t.Value, @"\[(\w+)\] \w+ IDENTITY\(1,1\)"))
-                    triggers.AppendFormat("CREATE TRIGGER [{0}_{1}] AFTER INSERT ON [{0}] WHEN new.[{1}] IS NULL BEGIN UPDATE [{0}] SET [{1}] = new.rowid WHERE rowid = new.rowid; END;\n",
+                    triggers.AppendFormat("CREATE TRIGGER [{0}_{1}] AFTER INSERT ON [{0}] WHEN new.[{1}] IS NULL BEGIN UPDATE [{0}] SET [{1}] = new._rowid_ WHERE _rowid_ = new._rowid_; END;\n",
                                           t.Groups[1].Value, c.Groups[1].Value);
             return Rewrite(Regex.Replace(sql, @" IDENTITY\(1,1\) NOT NULL", "")) + triggers;
         }
