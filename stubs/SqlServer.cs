@@ -277,8 +277,9 @@ namespace SqlServerStandIn
             SqliteFunction.RegisterFunction(typeof(TSqlCharIndexFunction));
         }
 
-        // A schema script: an IDENTITY column is filled with the row's rowid (_rowid_: a column may be named RowID) after the insert,
-        // so that scope_identity() (last_insert_rowid()) finds the new row.
+        // A schema script: an IDENTITY column is filled with the row's rowid after the insert, so
+        // that scope_identity() (last_insert_rowid()) finds the new row. The trigger says _rowid_,
+        // as a table may have a column named RowID.
         public static string Schema(string sql)
         {
             var triggers = new StringBuilder();
