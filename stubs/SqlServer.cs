@@ -29,10 +29,10 @@ namespace SqlServerStandIn
     }
 
     // Registered as a module in Web.config, so that it runs before the first model loads. Mono's
-    // DbProviderFactories keeps its own SqlClient row over the one that Web.config adds: this points
-    // that row at ShimFactory. Mono's System.Data.Entity is built without the resources it reads
-    // (the XML schemas it validates metadata against, and the SQL Server provider manifest):
-    // EntityResources answers for them.
+    // DbProviderFactories keeps its own SqlClient row over the one that Web.config adds: this puts
+    // Web.config's factories back over them. Mono's System.Data.Entity is built without the
+    // resources it reads (the XML schemas it validates metadata against, and the SQL Server
+    // provider manifest): EntityResources answers for them.
     public sealed class ShimRegistration : System.Web.IHttpModule
     {
         static ShimRegistration()
@@ -40,7 +40,9 @@ namespace SqlServerStandIn
             var table = (DataTable)typeof(DbProviderFactories).GetMethod("GetProviderTable", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             var column = table.Columns["AssemblyQualifiedName"];
             column.ReadOnly = false;
-            table.Rows.Find("System.Data.SqlClient")[column] = typeof(ShimFactory).AssemblyQualifiedName;
+            var configured = (DataSet)System.Configuration.ConfigurationManager.GetSection("system.data");
+            foreach (DataRow row in configured.Tables["DbProviderFactories"].Rows)
+                table.Rows.Find(row["InvariantName"])[column] = row["AssemblyQualifiedName"];
             AppDomain.CurrentDomain.ResourceResolve += (s, e) => EntityResources.Instance;
         }
         public void Init(System.Web.HttpApplication application) { }

@@ -1,8 +1,6 @@
 using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
-using System.Reflection;
 
-[assembly: AssemblyTitle("Telmevan.Contacts")]
 // The entity classes of both models, and the associations that their navigation properties name.
 [assembly: EdmSchema]
 [assembly: EdmRelationship("Telmevan.Contacts.Models", "fk_bpm_bkg", "g2_ticket_bookings", RelationshipMultiplicity.One, typeof(Telmevan.Contacts.Models.g2_ticket_bookings), "g2_booking_payments", RelationshipMultiplicity.ZeroOrOne, typeof(Telmevan.Contacts.Models.g2_booking_payments), true)]
