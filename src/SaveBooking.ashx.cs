@@ -23,7 +23,7 @@ namespace Telmevan.Contacts
                 if (!string.IsNullOrEmpty(strInput))
                 {
                     xmlDoc.LoadXml(strInput);
-                    var rootNode = xmlDoc.ChildNodes[0];
+                    var rootNode = xmlDoc.DocumentElement;
                     var bkList = new List<BookingInformation>();
                     var userId = rootNode.Attributes["MemberID"].Value;
                     var accountId = rootNode.Attributes["AccountID"].Value;
@@ -38,11 +38,12 @@ namespace Telmevan.Contacts
 
                             foreach (XmlNode Customernode in childNodes)
                             {
-                                bk.GetType().GetProperty(Customernode.Name).SetValue(bk, Customernode.InnerText, null);
+                                var property = bk.GetType().GetProperty(Customernode.Name);
+                                if (property != null) property.SetValue(bk, Customernode.InnerText, null);
 
                             }
+                            bkList.Add(bk);
                         }
-                        bkList.Add(bk);
 
                     }
                     var contactRepository = new ContactRepository();

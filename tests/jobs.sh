@@ -6,6 +6,7 @@ page() { get "$@" | python3 -c "import html, sys; print(html.unescape(sys.stdin.
 check "home page links to sign in, sign off and registration" 'href="/Contact/Create"' "$(get $URL/)"
 check "visitor is sent to sign in" "Location: /Account/Login?ReturnUrl=%2fContact%2fCreate" "$(get -D - -o /dev/null $URL/Contact/Create)"
 check "sign-in page shows its form" 'name="Password"' "$(get $URL/Account/Login)"
+check "a wrong password is refused" "The user name or password is incorrect." "$(get -c $JAR -d 'UserName=sampleuser&Password=wrong' $URL/Account/Login)"
 check "signing in leads to Contact/Create" "Location: /Contact/Create" "$(get -c $JAR -D - -o /dev/null -d 'UserName=sampleuser&Password=secret' $URL/Account/Login)"
 check "signed-in staff see the registration form" 'name="MemberID"' "$(get -b $JAR $URL/Contact/Create)"
 check "registering a member" "Thêm thành công!" "$(page -b $JAR -d 'MemberID=M003&Name=Le Cuong&CardType=Friend&HandPhone=0911111111' $URL/Contact/Create)"
@@ -46,6 +47,7 @@ check "saved booking raises the member's totals" '"TransactionCount":1,"TotalMon
 check "a booking for an unknown member is refused" '{"Error":"Không tồn tại thành viên này trong hệ thống."' "$(get --data-binary "${booking/M001/NOPE}" $URL/SaveBooking.ashx)"
 check "a booking that can't be saved is rolled back" '{"Error":"Có lỗi trong quá trình lưu thông tin đặt vé."' "$(get --data-binary "<Booking MemberID=\"M002\" AccountID=\"3\">$(ticket x)</Booking>" $URL/SaveBooking.ashx)"
 check "nothing of the failed booking stays" "0|0" "$(sqlite3 "$DATA/Telmevan.db" "select count(*), (select TransactionCount from Contacts where MemberID = 'M002') from Tickets where MemberID = 'M002'")"
+check "a booking that begins with an XML declaration is saved" '{"Error":"","Message":' "$(get --data-binary "<?xml version=\"1.0\"?>${booking/M001/M003}" $URL/SaveBooking.ashx)"
 
 # GetTicketInfo.ashx
 tickets=$(get "$URL/GetTicketInfo.ashx?userAccountID=3")

@@ -22,7 +22,12 @@ namespace Telmevan.Contacts.Controllers
         [HttpPost]
         public ActionResult Login(LoginModel loginModel, string returnUrl)
         {
-            FormsAuthentication.SetAuthCookie("sampleuser;3", loginModel.Remember);
+            if (!ModelState.IsValid || !FormsAuthentication.Authenticate(loginModel.UserName, loginModel.Password))
+            {
+                ModelState.AddModelError("", "The user name or password is incorrect.");
+                return View(loginModel);
+            }
+            FormsAuthentication.SetAuthCookie(loginModel.UserName + ";3", loginModel.Remember);
             if (Url.IsLocalUrl(returnUrl) && returnUrl.Length > 1 && returnUrl.StartsWith("/")
                && !returnUrl.StartsWith("//") && !returnUrl.StartsWith("/\\"))
             {

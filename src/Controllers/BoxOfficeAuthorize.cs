@@ -7,7 +7,9 @@ namespace Telmevan.Contacts.Controllers
 {
     public class BoxOfficeAuthorize : AuthorizeAttribute, IPrincipal
     {
-        private HttpContextBase _context;
+        // MVC shares one instance of the attribute between requests, so each request thread keeps its own.
+        [ThreadStatic]
+        private static HttpContextBase _context;
         public string Permisisons { get; set; }
         protected override bool AuthorizeCore(HttpContextBase httpContext)
         {

@@ -125,7 +125,7 @@ namespace Telmevan.Contacts.Extensions
                 string username = ConfigurationManager.AppSettings["Username"];
                 string password = ConfigurationManager.AppSettings["Password"];
 
-                MailAddress fromAddress = new MailAddress(fromEmail);
+                MailAddress fromAddress = new MailAddress(String.IsNullOrEmpty(from) ? fromEmail : from);
 
                 message.From = fromAddress;
                 message.To.Add(toList);

@@ -99,10 +99,9 @@ namespace Telmevan.Contacts.Models
 
                 foreach (var priceModel in priceModelList)
                 {
-                    // Only the stored name is lowercased, so an incoming name that contains
-                    // capitals never matches and is added again as a new row.
+                    // Names are matched without regard to case.
                     var policy = Context.TicketPolicies
-                        .FirstOrDefault(o => o.Name.ToLower() == priceModel.Name);
+                        .FirstOrDefault(o => o.Name.ToLower() == priceModel.Name.ToLower());
 
                     if (policy == null)
                     {

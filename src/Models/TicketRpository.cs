@@ -38,8 +38,8 @@ namespace Telmevan.Contacts.Models
         /// </summary>
         public void BeginTransaction()
         {
-            _dataModel.Connection.Open();
-            _transaction = _dataModel.Connection.BeginTransaction();
+            Context.Connection.Open();
+            _transaction = Context.Connection.BeginTransaction();
         }
 
         public void CommitTransaction()
@@ -65,13 +65,15 @@ namespace Telmevan.Contacts.Models
         }
 
         /// <summary>
-        /// Only the managed path disposes the model, because this class defines no finalizer.
+        /// Only the managed path disposes the model, because this class defines no finalizer. The
+        /// model is then cleared, so Context makes a new one on its next use.
         /// </summary>
         protected virtual void Dispose(bool isDispose)
         {
-            if (isDispose)
+            if (isDispose && _dataModel != null)
             {
                 _dataModel.Dispose();
+                _dataModel = null;
             }
         }
 

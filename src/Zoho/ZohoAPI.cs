@@ -98,9 +98,8 @@ namespace Telmevan.Contacts.Zoho
                 if (objects.PropertyType.FullName.Contains("System.DateTime"))
                 {
                     // Dates are sent as MM/dd/yyyy, e.g. 3 July 2012 becomes "07/03/2012". A null
-                    // nullable date becomes DateTime.MinValue through Convert.ToDateTime, so it is
-                    // sent as "01/01/0001".
-                    val = Convert.ToDateTime(val).ToString("MM/dd/yyyy");
+                    // nullable date is sent empty.
+                    val = val == null ? null : Convert.ToDateTime(val).ToString("MM/dd/yyyy");
                 }
 
                 if (objects.PropertyType.FullName.Contains("System.Int32") ||
@@ -196,29 +195,28 @@ namespace Telmevan.Contacts.Zoho
             {
                 foreach (XmlNode xmlNode in messageList)
                 {
-                    // The XPath starts with "//", so it searches the whole document rather than
-                    // this row; every iteration reads the first FL with this name in the response.
-                    var name = xmlNode.SelectSingleNode("//FL[@val='Name']").InnerText;
-                    var memberId = xmlNode.SelectSingleNode("//FL[@val='MemberID']").InnerText;
-                    var oldCardId = xmlNode.SelectSingleNode("//FL[@val='OldCardID']").InnerText;
-                    var cardType = xmlNode.SelectSingleNode("//FL[@val='CardType']").InnerText;
-                    var district = xmlNode.SelectSingleNode("//FL[@val='District']").InnerText;
-                    var city = xmlNode.SelectSingleNode("//FL[@val='City']").InnerText;
-                    var handPhone = xmlNode.SelectSingleNode("//FL[@val='HandPhone']").InnerText;
-                    var facebook = xmlNode.SelectSingleNode("//FL[@val='Facebook']").InnerText;
-                    var occupation = xmlNode.SelectSingleNode("//FL[@val='Occupation']").InnerText;
-                    var transCount = xmlNode.SelectSingleNode("//FL[@val='TransactionCount']").InnerText;
-                    var totalMoneySpent = xmlNode.SelectSingleNode("//FL[@val='TotalMoneyBought']").InnerText;
-                    var remark = xmlNode.SelectSingleNode("//FL[@val='Remark']").InnerText;
-                    var isRegisterOnline = xmlNode.SelectSingleNode("//FL[@val='IsRegisterOnline']").InnerText;
-                    var isSync = xmlNode.SelectSingleNode("//FL[@val='IsSync']").InnerText;
-                    var id = xmlNode.SelectSingleNode("//FL[@val='ID']").InnerText;
-                    var birthday = xmlNode.SelectSingleNode("//FL[@val='DateOfBirth']").InnerText;
-                    var since = xmlNode.SelectSingleNode("//FL[@val='Since']").InnerText;
-                    var expired = xmlNode.SelectSingleNode("//FL[@val='Expired']").InnerText;
-                    var email = xmlNode.SelectSingleNode("//FL[@val='Email']").InnerText;
-                    var address1 = xmlNode.SelectSingleNode("//FL[@val='Address']").InnerText;
-                    var contactId = xmlNode.SelectSingleNode("//FL[@val='CONTACTID']").InnerText;
+                    // The XPath starts with ".//", so each row reads its own FL fields.
+                    var name = xmlNode.SelectSingleNode(".//FL[@val='Name']").InnerText;
+                    var memberId = xmlNode.SelectSingleNode(".//FL[@val='MemberID']").InnerText;
+                    var oldCardId = xmlNode.SelectSingleNode(".//FL[@val='OldCardID']").InnerText;
+                    var cardType = xmlNode.SelectSingleNode(".//FL[@val='CardType']").InnerText;
+                    var district = xmlNode.SelectSingleNode(".//FL[@val='District']").InnerText;
+                    var city = xmlNode.SelectSingleNode(".//FL[@val='City']").InnerText;
+                    var handPhone = xmlNode.SelectSingleNode(".//FL[@val='HandPhone']").InnerText;
+                    var facebook = xmlNode.SelectSingleNode(".//FL[@val='Facebook']").InnerText;
+                    var occupation = xmlNode.SelectSingleNode(".//FL[@val='Occupation']").InnerText;
+                    var transCount = xmlNode.SelectSingleNode(".//FL[@val='TransactionCount']").InnerText;
+                    var totalMoneySpent = xmlNode.SelectSingleNode(".//FL[@val='TotalMoneyBought']").InnerText;
+                    var remark = xmlNode.SelectSingleNode(".//FL[@val='Remark']").InnerText;
+                    var isRegisterOnline = xmlNode.SelectSingleNode(".//FL[@val='IsRegisterOnline']").InnerText;
+                    var isSync = xmlNode.SelectSingleNode(".//FL[@val='IsSync']").InnerText;
+                    var id = xmlNode.SelectSingleNode(".//FL[@val='ID']").InnerText;
+                    var birthday = xmlNode.SelectSingleNode(".//FL[@val='DateOfBirth']").InnerText;
+                    var since = xmlNode.SelectSingleNode(".//FL[@val='Since']").InnerText;
+                    var expired = xmlNode.SelectSingleNode(".//FL[@val='Expired']").InnerText;
+                    var email = xmlNode.SelectSingleNode(".//FL[@val='Email']").InnerText;
+                    var address1 = xmlNode.SelectSingleNode(".//FL[@val='Address']").InnerText;
+                    var contactId = xmlNode.SelectSingleNode(".//FL[@val='CONTACTID']").InnerText;
 
                     var contact = new Contact
                                       {
@@ -287,9 +285,7 @@ namespace Telmevan.Contacts.Zoho
             // Sync it zoho
             foreach (var poolContact in poolContacts)
             {
-                // Pooled contacts already in Zoho, matched by email, are left alone. This works
-                // from the list returned by GetAllContacts, which repeats the values of its first
-                // record, so matching here depends on what that method returns.
+                // Pooled contacts already in Zoho, matched by email, are left alone.
                 var count = zohoContacts.Count(o => o.Contact.Email == poolContact.Email);
                 if (count == 0)
                 {
@@ -315,9 +311,9 @@ namespace Telmevan.Contacts.Zoho
                                     Remark = poolContact.Remark,
                                     TotalMoneyBought = poolContact.TotalMoneyBought
                                 };
-                    // AddContact returns 0 when the insert fails, and that 0 is still stored as
-                    // the ZohoID.
+                    // AddContact returns 0 when the insert fails; nothing is stored then.
                     var zohoId = AddContact(ticket, c);
+                    if (zohoId == 0) continue;
                     c.ZohoID = zohoId;
                     rep.EditContact(c, "", "", "", "", "");
                 }
@@ -366,29 +362,28 @@ namespace Telmevan.Contacts.Zoho
             {
                 foreach (XmlNode xmlNode in messageList)
                 {
-                    // This uses the same document-wide "//" XPath as GetAllContacts, so every row
-                    // gets the values of the first matching field.
-                    var name = xmlNode.SelectSingleNode("//FL[@val='Name']").InnerText;
-                    var memberId = xmlNode.SelectSingleNode("//FL[@val='MemberID']").InnerText;
-                    var oldCardId = xmlNode.SelectSingleNode("//FL[@val='OldCardID']").InnerText;
-                    var cardType = xmlNode.SelectSingleNode("//FL[@val='CardType']").InnerText;
-                    var district = xmlNode.SelectSingleNode("//FL[@val='District']").InnerText;
-                    var city = xmlNode.SelectSingleNode("//FL[@val='City']").InnerText;
-                    var handPhone = xmlNode.SelectSingleNode("//FL[@val='HandPhone']").InnerText;
-                    var facebook = xmlNode.SelectSingleNode("//FL[@val='Facebook']").InnerText;
-                    var occupation = xmlNode.SelectSingleNode("//FL[@val='Occupation']").InnerText;
-                    var transCount = xmlNode.SelectSingleNode("//FL[@val='TransactionCount']").InnerText;
-                    var totalMoneySpent = xmlNode.SelectSingleNode("//FL[@val='TotalMoneyBought']").InnerText;
-                    var remark = xmlNode.SelectSingleNode("//FL[@val='Remark']").InnerText;
-                    var isRegisterOnline = xmlNode.SelectSingleNode("//FL[@val='IsRegisterOnline']").InnerText;
-                    var isSync = xmlNode.SelectSingleNode("//FL[@val='IsSync']").InnerText;
-                    var id = xmlNode.SelectSingleNode("//FL[@val='ID']").InnerText;
-                    var birthday = xmlNode.SelectSingleNode("//FL[@val='DateOfBirth']").InnerText;
-                    var since = xmlNode.SelectSingleNode("//FL[@val='Since']").InnerText;
-                    var expired = xmlNode.SelectSingleNode("//FL[@val='Expired']").InnerText;
-                    var email = xmlNode.SelectSingleNode("//FL[@val='Email']").InnerText;
-                    var address1 = xmlNode.SelectSingleNode("//FL[@val='Address']").InnerText;
-                    var contactId = xmlNode.SelectSingleNode("//FL[@val='CONTACTID']").InnerText;
+                    // Each row reads its own fields, as in GetAllContacts.
+                    var name = xmlNode.SelectSingleNode(".//FL[@val='Name']").InnerText;
+                    var memberId = xmlNode.SelectSingleNode(".//FL[@val='MemberID']").InnerText;
+                    var oldCardId = xmlNode.SelectSingleNode(".//FL[@val='OldCardID']").InnerText;
+                    var cardType = xmlNode.SelectSingleNode(".//FL[@val='CardType']").InnerText;
+                    var district = xmlNode.SelectSingleNode(".//FL[@val='District']").InnerText;
+                    var city = xmlNode.SelectSingleNode(".//FL[@val='City']").InnerText;
+                    var handPhone = xmlNode.SelectSingleNode(".//FL[@val='HandPhone']").InnerText;
+                    var facebook = xmlNode.SelectSingleNode(".//FL[@val='Facebook']").InnerText;
+                    var occupation = xmlNode.SelectSingleNode(".//FL[@val='Occupation']").InnerText;
+                    var transCount = xmlNode.SelectSingleNode(".//FL[@val='TransactionCount']").InnerText;
+                    var totalMoneySpent = xmlNode.SelectSingleNode(".//FL[@val='TotalMoneyBought']").InnerText;
+                    var remark = xmlNode.SelectSingleNode(".//FL[@val='Remark']").InnerText;
+                    var isRegisterOnline = xmlNode.SelectSingleNode(".//FL[@val='IsRegisterOnline']").InnerText;
+                    var isSync = xmlNode.SelectSingleNode(".//FL[@val='IsSync']").InnerText;
+                    var id = xmlNode.SelectSingleNode(".//FL[@val='ID']").InnerText;
+                    var birthday = xmlNode.SelectSingleNode(".//FL[@val='DateOfBirth']").InnerText;
+                    var since = xmlNode.SelectSingleNode(".//FL[@val='Since']").InnerText;
+                    var expired = xmlNode.SelectSingleNode(".//FL[@val='Expired']").InnerText;
+                    var email = xmlNode.SelectSingleNode(".//FL[@val='Email']").InnerText;
+                    var address1 = xmlNode.SelectSingleNode(".//FL[@val='Address']").InnerText;
+                    var contactId = xmlNode.SelectSingleNode(".//FL[@val='CONTACTID']").InnerText;
 
                     var contact = new Contact
                                       {
