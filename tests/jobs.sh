@@ -6,7 +6,7 @@ page() { get "$@" | python3 -c "import html, sys; print(html.unescape(sys.stdin.
 check "home page links to sign in, sign off and registration" 'href="/Contact/Create"' "$(get $URL/)"
 check "visitor is sent to sign in" "Location: /Account/Login?ReturnUrl=%2fContact%2fCreate" "$(get -D - -o /dev/null $URL/Contact/Create)"
 check "sign-in page shows its form" 'name="Password"' "$(get $URL/Account/Login)"
-check "a wrong password is refused" "The user name or password is incorrect." "$(get -c $JAR -d 'UserName=sampleuser&Password=wrong' $URL/Account/Login)"
+check "a wrong password is refused" "The user name or password is incorrect." "$(get -d 'UserName=sampleuser&Password=wrong' $URL/Account/Login)"
 check "signing in leads to Contact/Create" "Location: /Contact/Create" "$(get -c $JAR -D - -o /dev/null -d 'UserName=sampleuser&Password=secret' $URL/Account/Login)"
 check "signed-in staff see the registration form" 'name="MemberID"' "$(get -b $JAR $URL/Contact/Create)"
 check "registering a member" "Thêm thành công!" "$(page -b $JAR -d 'MemberID=M003&Name=Le Cuong&CardType=Friend&HandPhone=0911111111' $URL/Contact/Create)"
