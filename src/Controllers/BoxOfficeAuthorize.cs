@@ -10,7 +10,7 @@ namespace Telmevan.Contacts.Controllers
         // MVC shares one instance of the attribute between requests, so each request thread keeps its own.
         [ThreadStatic]
         private static HttpContextBase _context;
-        public string Permisisons { get; set; }
+        public string Permissions { get; set; }
         protected override bool AuthorizeCore(HttpContextBase httpContext)
         {
 
@@ -32,7 +32,7 @@ namespace Telmevan.Contacts.Controllers
         }
         public bool IsInRole(string role)
         {
-            if(!string.IsNullOrEmpty(role) && this.Permisisons.Contains(role)) return true;
+            if(!string.IsNullOrEmpty(role) && this.Permissions.Contains(role)) return true;
             return false;
         }
     }

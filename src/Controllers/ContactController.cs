@@ -5,7 +5,7 @@ using Telmevan.Contacts.Models;
 
 namespace Telmevan.Contacts.Controllers
 {
-    [BoxOfficeAuthorize(Permisisons = Constants.Security.ROLE_USER)]
+    [BoxOfficeAuthorize(Permissions = Constants.Security.ROLE_USER)]
     public class ContactController : Controller
     {
         public ActionResult Create()
