@@ -13,9 +13,9 @@ namespace Telmevan.Contacts
             string userAccountID = context.Request.Params["userAccountID"];
             if (!String.IsNullOrEmpty(userAccountID))
             {
-                var ticketRpository= new TicketRpository();
+                var ticketRepository= new TicketRepository();
                 var jsonRst =
-                    JsonConvert.SerializeObject(ticketRpository.GetTicketInformation(userAccountID));
+                    JsonConvert.SerializeObject(ticketRepository.GetTicketInformation(userAccountID));
                 context.Response.Write(jsonRst);
                 context.Response.Flush();
 

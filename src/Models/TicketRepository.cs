@@ -87,7 +87,7 @@ namespace Telmevan.Contacts.Models
     /// <summary>
     /// Reads the ticket details of a member's latest booking at the configured cinema location.
     /// </summary>
-    public class TicketRpository : GA2004ModelContextBase
+    public class TicketRepository : GA2004ModelContextBase
     {
         public List<TicketModel> GetTicketInformation(string userAccountID)
         {
