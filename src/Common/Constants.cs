@@ -9,7 +9,7 @@ namespace Telmevan.Contacts.Common
         public const string HttpGetMethod = "GET";
         public const string HttpPostMethod = "POST";
 
-        public class CardInfomation
+        public class CardInformation
         {
             public const string FRIEND = "Friend";
             public const string BEST_FRIEND = "Best Friend";
