@@ -80,7 +80,7 @@ namespace Telmevan.Contacts.Extensions
             return false;
         }
 
-        public static string DataFormat
+        public static string DateFormat
         {
             get
             {

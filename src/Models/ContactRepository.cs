@@ -85,7 +85,7 @@ namespace Telmevan.Contacts.Models
                 {
                     MemberID = h.MemberID,
                     Details = h.Details,
-                    HistoryDate = h.HistoryDate.HasValue ? h.HistoryDate.Value.ToString(Utils.DataFormat) : null
+                    HistoryDate = h.HistoryDate.HasValue ? h.HistoryDate.Value.ToString(Utils.DateFormat) : null
                 }).ToList()
             };
         }
@@ -214,7 +214,7 @@ namespace Telmevan.Contacts.Models
         private static DateTime? ParseDate(string value)
         {
             if (String.IsNullOrEmpty(value)) return null;
-            return DateTime.ParseExact(value, new[] { Utils.DataFormat, Utils.DataFormat + " HH:mm", Utils.DataFormat + " HH:mm:ss" },
+            return DateTime.ParseExact(value, new[] { Utils.DateFormat, Utils.DateFormat + " HH:mm", Utils.DateFormat + " HH:mm:ss" },
                                        CultureInfo.InvariantCulture, DateTimeStyles.None);
         }
 
