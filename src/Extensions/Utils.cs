@@ -32,8 +32,7 @@ namespace Telmevan.Contacts.Extensions
             //Copy value to destination
             foreach (var prop in sourceProps)
             {
-                var sourceProp = contact.GetType().GetProperty(prop.Name);
-                var sourceValue = sourceProp.GetValue(contact, null);
+                var sourceValue = prop.GetValue(contact, null);
 
                 destContact.GetType().GetProperty(prop.Name).SetValue(destContact, sourceValue, null);
             }
@@ -47,7 +46,6 @@ namespace Telmevan.Contacts.Extensions
 
             try
             {
-                var uri = new Uri(url);
                 var webClient = new WebClient();
                 webClient.Headers.Add(HttpRequestHeader.UserAgent, _userAgent);
                 webClient.Encoding = Encoding.UTF8;
@@ -73,8 +71,8 @@ namespace Telmevan.Contacts.Extensions
         {
             if (HttpContext.Current.Request.IsAuthenticated)
             {
-                var username = !String.IsNullOrEmpty(HttpContext.Current.User.Identity.Name) ? HttpContext.Current.User.Identity.Name.Substring(HttpContext.Current.User.Identity.Name.LastIndexOf(";", StringComparison.Ordinal) + 1) : "";
-                if (!String.IsNullOrEmpty(username) && roles.Contains(username)) return true;
+                var role = !String.IsNullOrEmpty(HttpContext.Current.User.Identity.Name) ? HttpContext.Current.User.Identity.Name.Substring(HttpContext.Current.User.Identity.Name.LastIndexOf(";", StringComparison.Ordinal) + 1) : "";
+                if (!String.IsNullOrEmpty(role) && roles.Contains(role)) return true;
             }
           
             return false;
