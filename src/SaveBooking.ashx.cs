@@ -25,7 +25,7 @@ namespace Telmevan.Contacts
                     xmlDoc.LoadXml(strInput);
                     var rootNode = xmlDoc.DocumentElement;
                     var bkList = new List<BookingInformation>();
-                    var userId = rootNode.Attributes["MemberID"].Value;
+                    var memberId = rootNode.Attributes["MemberID"].Value;
                     var accountId = rootNode.Attributes["AccountID"].Value;
 
 
@@ -34,12 +34,10 @@ namespace Telmevan.Contacts
                         var bk = new BookingInformation();
                         if (childNode.Name == "Ticket")
                         {
-                            var childNodes = childNode.ChildNodes;
-
-                            foreach (XmlNode Customernode in childNodes)
+                            foreach (XmlNode fieldNode in childNode.ChildNodes)
                             {
-                                var property = bk.GetType().GetProperty(Customernode.Name);
-                                if (property != null) property.SetValue(bk, Customernode.InnerText, null);
+                                var property = bk.GetType().GetProperty(fieldNode.Name);
+                                if (property != null) property.SetValue(bk, fieldNode.InnerText, null);
 
                             }
                             bkList.Add(bk);
@@ -48,7 +46,7 @@ namespace Telmevan.Contacts
                     }
                     var contactRepository = new ContactRepository();
 
-                    var jsonRst = JsonConvert.SerializeObject(contactRepository.SaveBookingInfo(accountId, userId, bkList));
+                    var jsonRst = JsonConvert.SerializeObject(contactRepository.SaveBookingInfo(accountId, memberId, bkList));
 
                     context.Response.Write(JsonConvert.SerializeObject(new ResultModel
                     {
