@@ -95,7 +95,6 @@ namespace Telmevan.Contacts.Models
             try
             {
                 var location_code = ConfigurationManager.AppSettings["location_code"];
-                var bookDate = DateTime.Now.ToString("MM/dd/yyyy");
 
                 // Only one booking is read: the newest by printed time that has no refunds, for
                 // this user and location. Its rows fan out into one row per ticket. Dates use
