@@ -51,7 +51,6 @@ namespace Telmevan.Contacts.Zoho
             try
             {
                 string url = "https://accounts.zoho.com/login?servicename=ZohoCRM&FROM_AGENT=true&LOGIN_ID=" + QueryValue(loginId) + "&PASSWORD=" + QueryValue(password);
-                Uri address = new Uri(url);
 
                 var client = new WebClient();
                 client.Headers.Add(HttpRequestHeader.UserAgent, _userAgent);
@@ -78,32 +77,31 @@ namespace Telmevan.Contacts.Zoho
 
         public static long AddContact(string ticket, Contact contact)
         {
-            string uri = _insertUrl + "?ticket=" + QueryValue(ticket) + "&apikey=" + API_KEY + "&newFormat=2&xmlData=";
-            StringBuilder url = new StringBuilder();
-            url.Append("<Contacts>");
+            string url = _insertUrl + "?ticket=" + QueryValue(ticket) + "&apikey=" + API_KEY + "&newFormat=2&xmlData=";
+            StringBuilder xmlData = new StringBuilder();
+            xmlData.Append("<Contacts>");
             // Reflection sends every public property except the EntityState and EntityKey members
             // as a field named after the property. Renaming a property on Contact therefore
             // renames the field sent to Zoho.
-            var slist = contact.GetType().GetProperties().Where(o => o.Name != "EntityState" && o.Name != "EntityKey").ToList();
+            var properties = contact.GetType().GetProperties().Where(o => o.Name != "EntityState" && o.Name != "EntityKey").ToList();
             StringBuilder row = new StringBuilder();
             row.Append("<row no=\"1\">");
             // Name goes out twice, as "Last Name" and again as "Name" from the property loop; Zoho
             // requires Last Name.
             row.Append("<FL val=\"Last Name\">" + XmlValue(contact.Name) + "</FL>");
-            foreach (PropertyInfo prop in slist)
+            foreach (PropertyInfo prop in properties)
             {
-                var objects = contact.GetType().GetProperty(prop.Name);
-                object val = objects.GetValue(contact, null);
-                Debug.Assert(objects.PropertyType.FullName != null, "prop.PropertyType.FullName != null");
-                if (objects.PropertyType.FullName.Contains("System.DateTime"))
+                object val = prop.GetValue(contact, null);
+                Debug.Assert(prop.PropertyType.FullName != null, "prop.PropertyType.FullName != null");
+                if (prop.PropertyType.FullName.Contains("System.DateTime"))
                 {
                     // Dates are sent as MM/dd/yyyy, e.g. 3 July 2012 becomes "07/03/2012". A null
                     // nullable date is sent empty.
                     val = val == null ? null : Convert.ToDateTime(val).ToString("MM/dd/yyyy");
                 }
 
-                if (objects.PropertyType.FullName.Contains("System.Int32") ||
-                    objects.PropertyType.FullName.Contains("System.Int64"))
+                if (prop.PropertyType.FullName.Contains("System.Int32") ||
+                    prop.PropertyType.FullName.Contains("System.Int64"))
                 {
                     // A null number would produce an empty string, so it is sent as "0" instead.
                     // Decimals and doubles get "0.0" the same way.
@@ -111,8 +109,8 @@ namespace Telmevan.Contacts.Zoho
                         val = "0";
                 }
 
-                if (objects.PropertyType.FullName.Contains("System.Decimal") ||
-                    objects.PropertyType.FullName.Contains("System.Double"))
+                if (prop.PropertyType.FullName.Contains("System.Decimal") ||
+                    prop.PropertyType.FullName.Contains("System.Double"))
                 {
                     if (string.IsNullOrEmpty((val + "")))
                         val = "0.0";
@@ -128,11 +126,11 @@ namespace Telmevan.Contacts.Zoho
             // not return them.
             row.Append("<FL val=\"IsRegisterOnline\">0</FL>");
             row.Append("</row>");
-            url.Append(row.ToString());
-            url.Append("</Contacts>");
+            xmlData.Append(row.ToString());
+            xmlData.Append("</Contacts>");
 
-            string wampUrl = uri + Uri.EscapeDataString(url.ToString());
-            Uri address = new Uri(wampUrl);
+            string requestUrl = url + Uri.EscapeDataString(xmlData.ToString());
+            Uri address = new Uri(requestUrl);
             var client = new WebClient { Headers = { { HttpRequestHeader.UserAgent, _userAgent } } };
 
             string xmlResult = client.DownloadString(address);
@@ -155,18 +153,18 @@ namespace Telmevan.Contacts.Zoho
             // The Zoho record is chosen by contact.ZohoID, so it must already hold the id that
             // AddContact returned. Only TransactionCount and TotalMoneyBought are sent.
             string url = _updateUrl + "?ticket=" + QueryValue(ticket) + "&apikey=" + API_KEY + "&newFormat=1&id=" + contact.ZohoID + "&xmlData=";
-            StringBuilder uri = new StringBuilder();
-            uri.Append("<Contacts>");
+            StringBuilder xmlData = new StringBuilder();
+            xmlData.Append("<Contacts>");
             StringBuilder row = new StringBuilder();
             row.Append("<row no=\"1\">");
             row.Append("<FL val=\"TransactionCount\">" + XmlValue(contact.TransactionCount) + "</FL>");
             row.Append("<FL val=\"TotalMoneyBought\">" + XmlValue(contact.TotalMoneyBought) + "</FL>");
             row.Append("</row>");
-            uri.Append(row.ToString());
-            uri.Append("</Contacts>");
+            xmlData.Append(row.ToString());
+            xmlData.Append("</Contacts>");
 
-            string wampUrl = url + Uri.EscapeDataString(uri.ToString());
-            Uri address = new Uri(wampUrl);
+            string requestUrl = url + Uri.EscapeDataString(xmlData.ToString());
+            Uri address = new Uri(requestUrl);
             var client = new WebClient { Headers = { { HttpRequestHeader.UserAgent, _userAgent } } };
 
             string xmlResult = client.DownloadString(address);
@@ -188,12 +186,12 @@ namespace Telmevan.Contacts.Zoho
             var xml = new XmlDocument();
             xml.LoadXml(sData);
 
-            var messageList = xml.SelectNodes("//Contacts/row[@no]");
+            var contactRows = xml.SelectNodes("//Contacts/row[@no]");
             var contacts = new List<ContactModel>();
 
-            if (messageList != null && messageList.Count > 0)
+            if (contactRows != null && contactRows.Count > 0)
             {
-                foreach (XmlNode xmlNode in messageList)
+                foreach (XmlNode xmlNode in contactRows)
                 {
                     // The XPath starts with ".//", so each row reads its own FL fields.
                     var name = xmlNode.SelectSingleNode(".//FL[@val='Name']").InnerText;
@@ -355,12 +353,12 @@ namespace Telmevan.Contacts.Zoho
             var xml = new XmlDocument();
             xml.LoadXml(sData);
 
-            var messageList = xml.SelectNodes("//Contacts/row[@no]");
+            var contactRows = xml.SelectNodes("//Contacts/row[@no]");
             var contacts = new List<ContactModel>();
 
-            if (messageList != null && messageList.Count > 0)
+            if (contactRows != null && contactRows.Count > 0)
             {
-                foreach (XmlNode xmlNode in messageList)
+                foreach (XmlNode xmlNode in contactRows)
                 {
                     // Each row reads its own fields, as in GetAllContacts.
                     var name = xmlNode.SelectSingleNode(".//FL[@val='Name']").InnerText;
